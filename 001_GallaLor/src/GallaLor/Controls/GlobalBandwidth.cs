@@ -966,15 +966,6 @@ namespace Gallalor
 
 
 
-        private static long GetIPDec(System.Net.IPAddress IPAddress)
-        {
-            long dec = 0;
-            string str = IPAddress.ToString();
-            string[] indiv = str.Split('.');
-            dec = ((long.Parse((indiv[0])) * 16777216) + (long.Parse(indiv[1]) * 65536) + (long.Parse((indiv[2])) * 256) + long.Parse(indiv[3]));
-            return dec;
-        }
-
         public bool ShowWorld
         {
             get { return this.showworld; }
