@@ -1,4 +1,4 @@
-namespace BandWidthMonitor.net.Properties {
+namespace Gallalor.Properties {
     /// <summary>
     ///   A strongly-typed resource class, for looking up localized strings, etc.
     /// </summary>
@@ -273,6 +273,46 @@ namespace BandWidthMonitor.net.Properties {
         internal static System.Drawing.Bitmap Wizml {
             get {
                 object obj = ResourceManager.GetObject("Wizml", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap internetwork2kb {
+            get {
+                object obj = ResourceManager.GetObject("internetwork2kb", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Icon.
+        /// </summary>
+        internal static System.Drawing.Icon keys {
+            get {
+                object obj = ResourceManager.GetObject("keys", resourceCulture);
+                return ((System.Drawing.Icon)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Icon.
+        /// </summary>
+        internal static System.Drawing.Icon nop {
+            get {
+                object obj = ResourceManager.GetObject("nop", resourceCulture);
+                return ((System.Drawing.Icon)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap tsExit {
+            get {
+                object obj = ResourceManager.GetObject("tsExit", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
