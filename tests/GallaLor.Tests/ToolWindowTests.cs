@@ -1,0 +1,147 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.NetworkInformation;
+using System.Net.Sockets;
+using System.Windows.Forms;
+using Xunit;
+
+// Mono's Windows Forms and libgdiplus are not thread-safe: windows shown by tests of two classes at once crash the run.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Gallalor.Tests
+{
+    public class ToolWindowTests
+    {
+        private static T Find<T>(Form form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true).Single();
+        }
+
+        private static string[] Rows(ListView list)
+        {
+            return list.Items.Cast<ListViewItem>()
+                .Select(i => string.Join(" | ", i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text)))
+                .ToArray();
+        }
+
+        private static NetworkInterface Loopback()
+        {
+            return NetworkInterface.GetAllNetworkInterfaces().First(n => n.NetworkInterfaceType == NetworkInterfaceType.Loopback);
+        }
+
+        [Fact]
+        public void TcpConnectionsListsAnOpenLoopbackConnectionOnRefresh()
+        {
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            try
+            {
+                using (TcpConnections form = new TcpConnections(Loopback()))
+                using (TcpClient client = new TcpClient())
+                {
+                    form.Show();
+                    client.Connect(IPAddress.Loopback, ((IPEndPoint)listener.LocalEndpoint).Port);
+                    using (TcpClient server = listener.AcceptTcpClient())
+                    {
+                        Find<Button>(form, "btnRefresh").PerformClick();
+                        string row = client.Client.LocalEndPoint + " | " + client.Client.RemoteEndPoint + " | Established";
+                        Assert.Contains(row, Rows(Find<ListView>(form, "lvConnections")));
+                    }
+                }
+            }
+            finally
+            {
+                listener.Stop();
+            }
+        }
+
+        [Fact]
+        public void NicInfoShowsTheLoopbackAddress()
+        {
+            using (NicInfo form = new NicInfo(Loopback()))
+            {
+                form.Show();
+                Assert.Contains("IPv4 address | 127.0.0.1 / 255.0.0.0", Rows(Find<ListView>(form, "lvInfo")));
+            }
+        }
+
+        [Fact]
+        public void PingDingRefusesAnEmptyHostAndPingsLoopback()
+        {
+            using (PingDing form = new PingDing())
+            {
+                form.Show();
+                ListBox replies = Find<ListBox>(form, "lbReplies");
+                Button ping = Find<Button>(form, "btnPing");
+                ping.PerformClick();
+                Assert.Equal("Enter a host", replies.Items[0]);
+                Find<TextBox>(form, "txtHost").Text = "127.0.0.1";
+                ping.PerformClick();
+                Assert.StartsWith("Reply from 127.0.0.1: time=", (string)replies.Items[1]);
+            }
+        }
+
+        [Fact]
+        public void AlertsAddsListsAndRemovesAnInterfacesAlertInAlertsBin()
+        {
+            string path = Application.StartupPath + "\\alerts.bin";
+            string[] files = { path, path + "old" };
+            byte[][] before = files.Select(f => File.Exists(f) ? File.ReadAllBytes(f) : null).ToArray();
+            string nic = "alerttest-" + Guid.NewGuid().ToString("N");
+            try
+            {
+                using (Alerts form = new Alerts(nic))
+                {
+                    form.Show();
+                    Find<NumericUpDown>(form, "nudSpan").Value = 2;
+                    Find<Button>(form, "btnAdd").PerformClick();
+                    Assert.Equal("Enter a size above zero", Find<Label>(form, "lblStatus").Text);
+                    Find<NumericUpDown>(form, "nudSize").Value = 5;
+                    Find<ComboBox>(form, "cbUnit").SelectedItem = "MB";
+                    Find<ComboBox>(form, "cbSpanUnit").SelectedItem = "hours";
+                    Find<ComboBox>(form, "cbType").SelectedItem = "Uploaded";
+                    Find<CheckBox>(form, "chkSound").Checked = true;
+                    Find<Button>(form, "btnAdd").PerformClick();
+                }
+
+                Alert saved = AlertList.Get(path).Single(a => a.NicName == nic);
+                Assert.Equal(5L * 1024 * 1024, saved.Size);
+                Assert.Equal(TimeSpan.FromHours(2), saved.TimeSpan);
+                Assert.Equal(Alert.TransferType.Uploaded, saved.TT);
+                Assert.True(saved.Sound && !saved.Email && !saved.Popup);
+
+                using (Alerts other = new Alerts(nic + "-other"))
+                {
+                    other.Show();
+                    Assert.Empty(Find<ListView>(other, "lvAlerts").Items);
+                }
+                using (Alerts again = new Alerts(nic))
+                {
+                    again.Show();
+                    ListView list = Find<ListView>(again, "lvAlerts");
+                    Assert.Equal("5242880 bytes | 2 hours | Uploaded |  | Yes | ", Assert.Single(Rows(list)));
+                    list.Items[0].Selected = true;
+                    Find<Button>(again, "btnRemove").PerformClick();
+                    Assert.Empty(list.Items);
+                }
+                Assert.DoesNotContain(AlertList.Get(path), a => a.NicName == nic);
+            }
+            finally
+            {
+                for (int i = 0; i < files.Length; i++)
+                {
+                    if (before[i] != null)
+                    {
+                        File.WriteAllBytes(files[i], before[i]);
+                    }
+                    else
+                    {
+                        File.Delete(files[i]);
+                    }
+                }
+            }
+        }
+    }
+}
