@@ -18,6 +18,11 @@ namespace System.Data.OleDb
         private readonly string file;
         private SqliteConnection connection;
 
+        internal SqliteConnection Sqlite
+        {
+            get { return connection; }
+        }
+
         public OleDbConnection(string connectionString)
         {
             foreach (string part in connectionString.Split(';'))
@@ -62,7 +67,7 @@ namespace System.Data.OleDb
 
         public OleDbCommand CreateCommand()
         {
-            return new OleDbCommand(connection);
+            return new OleDbCommand(this);
         }
 
         public DataTable GetOleDbSchemaTable(Guid schema, object[] restrictions)
@@ -84,9 +89,10 @@ namespace System.Data.OleDb
 
     internal sealed class OleDbCommand
     {
-        private readonly SqliteConnection connection;
+        // Bound to the connection, which the callers may open after making the command.
+        private readonly OleDbConnection connection;
 
-        internal OleDbCommand(SqliteConnection connection)
+        internal OleDbCommand(OleDbConnection connection)
         {
             this.connection = connection;
         }
@@ -114,7 +120,7 @@ namespace System.Data.OleDb
 
         private SqliteCommand Create()
         {
-            SqliteCommand cmd = connection.CreateCommand();
+            SqliteCommand cmd = connection.Sqlite.CreateCommand();
             cmd.CommandText = CommandText;
             return cmd;
         }

@@ -35,7 +35,7 @@ namespace Gallalor
                 {
                     continue;
                 }
-                ListViewItem item = new ListViewItem(SizeText(alert.Size));
+                ListViewItem item = new ListViewItem(GlobalBandwidth.ConvertTo10244Alerts(alert.Size));
                 item.SubItems.Add(SpanText(alert.TimeSpan));
                 item.SubItems.Add(alert.TT.ToString());
                 item.SubItems.Add(alert.Email ? "Yes" : "");
@@ -44,11 +44,6 @@ namespace Gallalor
                 item.Tag = alert;
                 lvAlerts.Items.Add(item);
             }
-        }
-
-        private static string SizeText(long size)
-        {
-            return size + " bytes";
         }
 
         private static string SpanText(TimeSpan span)

@@ -276,7 +276,7 @@ namespace Gallalor
 
             if (!File.Exists(Application.StartupPath + "\\block.txt"))
             {
-                Process.Start("http://www.brightline.example/gallalorhelp.aspx");
+                Process.Start("xdg-open", "http://www.brightline.example/gallalorhelp.aspx");
                 FileStream f = System.IO.File.Create(Application.StartupPath +"\\block.txt");
                 f.Close();
             }
@@ -1592,12 +1592,12 @@ namespace Gallalor
 
         private void onlineHelpToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.brightline.example/gallalorhelp.aspx");
+            System.Diagnostics.Process.Start("xdg-open", "http://www.brightline.example/gallalorhelp.aspx");
         }
 
         private void buyMe30ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("https://www.paypal.com/cgi-bin/webscr?cmd=_xclick&business=support%40brightline%2eexample&item_name=BV_DONATION&item_number=111&no_shipping=2&no_note=1&tax=0&currency_code=GBP&bn=PP%2dDonationsBF&charset=UTF%2d8");
+            System.Diagnostics.Process.Start("xdg-open", "https://www.paypal.com/cgi-bin/webscr?cmd=_xclick&business=support%40brightline%2eexample&item_name=BV_DONATION&item_number=111&no_shipping=2&no_note=1&tax=0&currency_code=GBP&bn=PP%2dDonationsBF&charset=UTF%2d8");
         }
 
         private void notifyIcon1_MouseDown(object sender, MouseEventArgs e)
@@ -1676,7 +1676,7 @@ namespace Gallalor
 
         private void emailEltatorToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("mailto:support@brightline.example");
+            System.Diagnostics.Process.Start("xdg-open", "mailto:support@brightline.example");
         }
 
         private void PaintSession()

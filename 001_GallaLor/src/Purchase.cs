@@ -14,7 +14,7 @@ namespace Gallalor
 
         private void btnDonate_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start(DonationUrl);
+            System.Diagnostics.Process.Start("xdg-open", DonationUrl);
         }
     }
 }

@@ -2,9 +2,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Xunit;
 
-// The windows and Properties.Settings.Default are shared by the tests: run them one at a time.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace Gallalor.Tests
 {
     public class DialogTests

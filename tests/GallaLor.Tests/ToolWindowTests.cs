@@ -121,7 +121,7 @@ namespace Gallalor.Tests
                 {
                     again.Show();
                     ListView list = Find<ListView>(again, "lvAlerts");
-                    Assert.Equal("5242880 bytes | 2 hours | Uploaded |  | Yes | ", Assert.Single(Rows(list)));
+                    Assert.Equal("5 MB | 2 hours | Uploaded |  | Yes | ", Assert.Single(Rows(list)));
                     list.Items[0].Selected = true;
                     Find<Button>(again, "btnRemove").PerformClick();
                     Assert.Empty(list.Items);

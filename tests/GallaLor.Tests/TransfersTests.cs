@@ -14,6 +14,16 @@ namespace Gallalor.Tests
         // Reads the database the way GallaLor's callers do: through the Jet connection that TSTransfers uses.
         internal static object Scalar(string sql)
         {
+            return Jet(sql, "ExecuteScalar");
+        }
+
+        internal static void Execute(string sql)
+        {
+            Jet(sql, "ExecuteNonQuery");
+        }
+
+        private static object Jet(string sql, string execute)
+        {
             Assembly program = typeof(Transfers).Assembly;
             Type connectionType = program.GetType("System.Data.OleDb.OleDbConnection");
             object connection = Activator.CreateInstance(connectionType, BindingFlags.Public | BindingFlags.Instance, null,
@@ -23,7 +33,7 @@ namespace Gallalor.Tests
             {
                 object command = connectionType.GetMethod("CreateCommand").Invoke(connection, null);
                 command.GetType().GetProperty("CommandText").SetValue(command, sql);
-                return command.GetType().GetMethod("ExecuteScalar").Invoke(command, null);
+                return command.GetType().GetMethod(execute).Invoke(command, null);
             }
             finally
             {

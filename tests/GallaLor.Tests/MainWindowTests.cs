@@ -1,0 +1,190 @@
+using System;
+using System.Diagnostics;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.NetworkInformation;
+using System.Net.Sockets;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Gallalor.Tests
+{
+    public class MainWindowTests : IDisposable
+    {
+        private readonly NetworkInterface lo = Ui.Loopback();
+
+        public MainWindowTests()
+        {
+            // Past the first start: the help page has been shown.
+            File.WriteAllText(Path.Combine(Application.StartupPath, "block.txt"), "");
+        }
+
+        public void Dispose()
+        {
+            Ui.EndTransfers();
+        }
+
+        private Form1 StartOnLoopback()
+        {
+            Form1 form = new Form1();
+            form.Show();
+            ToolStripDropDownButton interfaces = Ui.Get<ToolStripDropDownButton>(form, "toolStripDropDownButton1");
+            interfaces.ShowDropDown();
+            ToolStripItem item = interfaces.DropDownItems.Cast<ToolStripItem>().First(i => i.Text == lo.Name);
+            interfaces.HideDropDown();
+            item.PerformClick();
+            return form;
+        }
+
+        private static void Exit(Form1 form)
+        {
+            Ui.Get<ToolStripMenuItem>(form, "exitToolStripMenuItem1").PerformClick();
+            form.Dispose();
+        }
+
+        private static void CreateTable(string table)
+        {
+            TransfersTests.Execute("CREATE TABLE [" + table + "] (YR int,WK long, MTH int,DY int,HR int, MNT int, TX long, RX long)");
+        }
+
+        private static void AddRow(string table, DateTime at, long tx, long rx)
+        {
+            int week = CultureInfo.CurrentUICulture.Calendar.GetWeekOfYear(at, CalendarWeekRule.FirstDay, DayOfWeek.Sunday);
+            TransfersTests.Execute("INSERT INTO [" + table + "] VALUES(" + at.Year + "," + week + ", " + at.Month + ", " + at.Day + ", " + at.Hour + ", " + at.Minute + ", " + tx + ", " + rx + ")");
+        }
+
+        [Fact]
+        public void WatchesTheLoopbackTrafficAndKeepsTheInterfaceForTheNextStart()
+        {
+            string bws = Path.Combine(Application.StartupPath, "bws.bin");
+            File.Delete(bws);
+
+            Form1 form = StartOnLoopback();
+            TransControl rx = Ui.Get<TransControl>(form, "tcRX");
+            Label rxPercent = Ui.Get<Label>(form, "lblRXPercent");
+            Label session = Ui.Get<Label>(form, "lblSessRX");
+            Assert.True(Ui.Pump(() =>
+            {
+                TransfersTests.SendOverLoopback(100000);
+                return rx.BytesValue >= 100000 && rxPercent.Text != "RX: 0.000%" && session.Text.StartsWith("Session Download: ");
+            }, 20), "bar " + rx.BytesValue + ", " + rxPercent.Text + ", " + session.Text);
+            Assert.StartsWith("RX: ", rxPercent.Text);
+            Assert.Equal("Received: ", rx.Name);
+            Exit(form);
+            Assert.True(File.Exists(bws));
+
+            Form1 again = new Form1();
+            again.Show();
+            Assert.Equal(lo.Name, Ui.Get<ToolStripButton>(again, "bbNic").Text);
+            Assert.Equal(lo.Description, Ui.Get<NetworkInterface>(again, "nic").Description);
+            Exit(again);
+        }
+
+        [Fact]
+        public void TheAppsBarShowsAProcessThatHoldsALoopbackConnection()
+        {
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            using (TcpClient client = new TcpClient())
+            {
+                client.Connect(IPAddress.Loopback, ((IPEndPoint)listener.LocalEndpoint).Port);
+                Form1 form = StartOnLoopback();
+                ToolStrip apps = Ui.Get<ToolStrip>(form, "tsApps");
+                string pid = Process.GetCurrentProcess().Id.ToString();
+                Assert.True(Ui.Pump(() => apps.Items.ContainsKey(pid), 20), "no button for " + pid);
+                Assert.NotNull(apps.Items[pid].Image);
+                Exit(form);
+            }
+            listener.Stop();
+        }
+
+        [Fact]
+        public void AnAlertIsRaisedWhenTheStoredTrafficPassesItsSizeAndNotBelow()
+        {
+            string table = "alerttest" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            string alerts = Path.Combine(Application.StartupPath, "alerts.bin");
+            CreateTable(table);
+            AddRow(table, DateTime.Now, 0, 1000);
+            AlertList list = new AlertList();
+            list.Add(new Alert { NicName = table, TimeSpan = TimeSpan.FromMinutes(30), Size = 1000, TT = Alert.TransferType.Downloaded, Popup = true });
+            AlertList.SetList(alerts, list);
+            Form1 form = new Form1();
+            try
+            {
+                form.Show();
+                Ui.Call(form, "checkalerts");
+                Assert.Equal("", Ui.Get<string>(form, "alertmess"));
+
+                AddRow(table, DateTime.Now, 0, 1);
+                Ui.Call(form, "checkalerts");
+                Assert.Contains("has been Downloaded within the last 30 minutes on " + table, Ui.Get<string>(form, "alertmess"));
+            }
+            finally
+            {
+                File.Delete(alerts);
+                Exit(form);
+            }
+        }
+
+        [Fact]
+        public void HistoryListsTheSumsOfTheRecordedRows()
+        {
+            string table = "histtest" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            DateTime now = DateTime.Now;
+            CreateTable(table);
+            AddRow(table, now, 1024, 1048576);
+            AddRow(table, now, 1024, 1048576);
+            AddRow(table, now.AddYears(-1), 1, 1);
+
+            using (HistoryView history = new HistoryView())
+            {
+                history.Show();
+                TabControl tables = Ui.Get<TabControl>(history, "tabViewer");
+                TabControl era = Ui.Get<TabControl>(history, "tabEra");
+                ListView sums = Ui.Get<ListView>(history, "lvSums");
+                tables.SelectedTab = tables.TabPages.Cast<TabPage>().First(t => t.Text == table);
+
+                string[] expected = { "2.000 MB", "2.000 KB", "2.002 MB" };
+                Assert.Equal(expected, Row(sums, now.Year.ToString()));
+                Assert.Equal(new[] { "1.000 B", "1.000 B", "2.000 B" }, Row(sums, (now.Year - 1).ToString()));
+
+                era.SelectedIndex = 2;
+                Assert.Equal(expected, Row(sums, CultureInfo.CurrentUICulture.DateTimeFormat.GetMonthName(now.Month)));
+
+                era.SelectedIndex = 3;
+                Assert.Equal(expected, Row(sums, now.ToShortDateString()));
+
+                era.SelectedIndex = 4;
+                Panel days = Ui.Get<Panel>(history, "pnlDays");
+                string hour = (now.Hour < 10 ? "0" : "") + now.Hour + "00 -> ";
+                Assert.True(Ui.Pump(() => days.Controls.Count > 0 && ((ListView)days.Controls[0]).Items.Cast<ListViewItem>().Any(i => i.Text.StartsWith(hour)), 20));
+                Assert.Equal(expected, Row((ListView)days.Controls[0], ((ListView)days.Controls[0]).Items.Cast<ListViewItem>().First(i => i.Text.StartsWith(hour)).Text));
+            }
+        }
+
+        private static string[] Row(ListView list, string first)
+        {
+            ListViewItem item = list.Items.Cast<ListViewItem>().FirstOrDefault(i => i.Text == first);
+            Assert.True(item != null, first + " not in: " + string.Join("; ", list.Items.Cast<ListViewItem>().Select(i => string.Join("|", i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(x => x.Text)))));
+            return new[] { item.SubItems[1].Text, item.SubItems[2].Text, item.SubItems[3].Text };
+        }
+
+        [Fact]
+        public void TheCountryViewRunsOverThisMachinesConnectionsIPv6Included()
+        {
+            TcpListener listener = new TcpListener(IPAddress.IPv6Loopback, 0);
+            listener.Start();
+            using (TcpClient client = new TcpClient(AddressFamily.InterNetworkV6))
+            using (GlobalBandwidth view = new GlobalBandwidth())
+            {
+                client.Connect(IPAddress.IPv6Loopback, ((IPEndPoint)listener.LocalEndpoint).Port);
+                Ui.Call(view, "ShowCountry", new object[] { null });
+                Assert.False(Ui.Get<bool>(view, "showus"));
+                Assert.True(Ui.Get<bool>(view, "iscountryready"));
+            }
+            listener.Stop();
+        }
+    }
+}

@@ -1,0 +1,54 @@
+using System;
+using System.Diagnostics;
+using System.Linq;
+using System.Net.NetworkInformation;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace Gallalor.Tests
+{
+    internal static class Ui
+    {
+        private const BindingFlags Members = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
+
+        public static T Get<T>(object target, string field)
+        {
+            return (T)target.GetType().GetField(field, Members).GetValue(target);
+        }
+
+        public static object Call(object target, string method, params object[] args)
+        {
+            return target.GetType().GetMethod(method, Members).Invoke(target, args);
+        }
+
+        // Runs the message loop until the condition holds or the time is up.
+        public static bool Pump(Func<bool> until, double seconds)
+        {
+            DateTime end = DateTime.Now.AddSeconds(seconds);
+            while (DateTime.Now < end)
+            {
+                Application.DoEvents();
+                if (until())
+                    return true;
+                Thread.Sleep(50);
+            }
+            return until();
+        }
+
+        public static NetworkInterface Loopback()
+        {
+            return NetworkInterface.GetAllNetworkInterfaces().First(n => n.NetworkInterfaceType == NetworkInterfaceType.Loopback);
+        }
+
+        // GallaLor starts TSTransfers; a test ends it again.
+        public static void EndTransfers()
+        {
+            foreach (Process p in Process.GetProcessesByName("TSTransfers"))
+            {
+                try { p.Kill(); } catch (InvalidOperationException) { }
+                p.Dispose();
+            }
+        }
+    }
+}
