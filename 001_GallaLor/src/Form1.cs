@@ -326,7 +326,8 @@ namespace Gallalor
             for (int y = 0; y < p.Length; y++)
             {
                 
-                if (p[y].ProcessName == "TSTransfers")m = true;
+                // Under Mono a managed program's ProcessName is the runtime's ("mono-sgen"): its command line names it.
+                try { if (p[y].ProcessName == "TSTransfers" || (p[y].ProcessName.StartsWith("mono") && File.ReadAllText("/proc/" + p[y].Id + "/cmdline").Contains("TSTransfers.exe")))m = true; } catch (Exception) { } // it may have exited since the listing
                 p[y].Dispose();
             }
 

@@ -27,7 +27,7 @@ namespace Gallalor
             this.lblInfo.Location = new System.Drawing.Point(12, 15);
             this.lblInfo.Name = "lblInfo";
             this.lblInfo.Size = new System.Drawing.Size(316, 45);
-            this.lblInfo.Text = "GallaLor is free to use. If you find it useful, you can support it with a donation through PayPal.";
+            this.lblInfo.Text = "Support GallaLor with a donation through PayPal.";
             // 
             // btnDonate
             // 

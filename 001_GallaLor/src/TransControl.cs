@@ -61,6 +61,12 @@ namespace Gallalor
             Invalidate();
         }
 
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            ChangeSettings();
+        }
+
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);

@@ -24,6 +24,9 @@ namespace Gallalor.Tests
         public void Dispose()
         {
             Ui.EndTransfers();
+            // Mono's tray icons close their windows when finalized: let that happen while the display is there.
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
         }
 
         private Form1 StartOnLoopback()
@@ -58,10 +61,12 @@ namespace Gallalor.Tests
         [Fact]
         public void WatchesTheLoopbackTrafficAndKeepsTheInterfaceForTheNextStart()
         {
+            Ui.EndTransfers();
             string bws = Path.Combine(Application.StartupPath, "bws.bin");
             File.Delete(bws);
 
             Form1 form = StartOnLoopback();
+            Assert.Single(Ui.Transfers());
             TransControl rx = Ui.Get<TransControl>(form, "tcRX");
             Label rxPercent = Ui.Get<Label>(form, "lblRXPercent");
             Label session = Ui.Get<Label>(form, "lblSessRX");
@@ -77,6 +82,7 @@ namespace Gallalor.Tests
 
             Form1 again = new Form1();
             again.Show();
+            Assert.Single(Ui.Transfers());
             Assert.Equal(lo.Name, Ui.Get<ToolStripButton>(again, "bbNic").Text);
             Assert.Equal(lo.Description, Ui.Get<NetworkInterface>(again, "nic").Description);
             Exit(again);
@@ -125,6 +131,7 @@ namespace Gallalor.Tests
             {
                 File.Delete(alerts);
                 Exit(form);
+                TransfersTests.Execute("DROP TABLE [" + table + "]");
             }
         }
 
@@ -162,6 +169,7 @@ namespace Gallalor.Tests
                 Assert.True(Ui.Pump(() => days.Controls.Count > 0 && ((ListView)days.Controls[0]).Items.Cast<ListViewItem>().Any(i => i.Text.StartsWith(hour)), 20));
                 Assert.Equal(expected, Row((ListView)days.Controls[0], ((ListView)days.Controls[0]).Items.Cast<ListViewItem>().First(i => i.Text.StartsWith(hour)).Text));
             }
+            TransfersTests.Execute("DROP TABLE [" + table + "]");
         }
 
         private static string[] Row(ListView list, string first)
@@ -169,6 +177,43 @@ namespace Gallalor.Tests
             ListViewItem item = list.Items.Cast<ListViewItem>().FirstOrDefault(i => i.Text == first);
             Assert.True(item != null, first + " not in: " + string.Join("; ", list.Items.Cast<ListViewItem>().Select(i => string.Join("|", i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(x => x.Text)))));
             return new[] { item.SubItems[1].Text, item.SubItems[2].Text, item.SubItems[3].Text };
+        }
+
+        [Fact]
+        public void TheStopwatchSavesATitledMeasurementThatANewStopwatchLists()
+        {
+            File.Delete(Path.Combine(Application.StartupPath, lo.Name + ".swlog"));
+            // The title dialog is modal: answer it as a user would once it shows.
+            EventHandler answer = null;
+            answer = (sender, e) =>
+            {
+                SWLogTitle title = Application.OpenForms.OfType<SWLogTitle>().FirstOrDefault();
+                if (title == null)
+                    return;
+                Application.Idle -= answer;
+                Ui.Get<TextBox>(title, "txtTitle").Text = "loopback run";
+                Ui.Get<Button>(title, "btnOK").PerformClick();
+            };
+
+            using (Stopwatch stopwatch = new Stopwatch(lo))
+            {
+                stopwatch.Show();
+                Button startStop = Ui.Get<Button>(stopwatch, "button1");
+                startStop.PerformClick();
+                TransfersTests.SendOverLoopback(3000000);
+                startStop.PerformClick();
+                Application.Idle += answer;
+                Ui.Get<Button>(stopwatch, "btnSave").PerformClick();
+                Application.Idle -= answer;
+            }
+
+            using (Stopwatch again = new Stopwatch(lo))
+            {
+                ListViewItem saved = Assert.Single(Ui.Get<ListView>(again, "lvSwlog").Items.Cast<ListViewItem>());
+                Assert.Equal("loopback run", saved.Text);
+                Assert.Equal(DateTime.Now.ToShortDateString(), saved.SubItems[1].Text);
+                Assert.EndsWith("MB", saved.SubItems[7].Text);
+            }
         }
 
         [Fact]

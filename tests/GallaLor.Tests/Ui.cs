@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Net.NetworkInformation;
 using System.Reflection;
@@ -41,12 +42,22 @@ namespace Gallalor.Tests
             return NetworkInterface.GetAllNetworkInterfaces().First(n => n.NetworkInterfaceType == NetworkInterfaceType.Loopback);
         }
 
+        // The TSTransfers processes of this machine; Mono names them by the runtime, their command line by the program.
+        public static Process[] Transfers()
+        {
+            return Process.GetProcesses().Where(p =>
+            {
+                try { return File.ReadAllText("/proc/" + p.Id + "/cmdline").Contains("TSTransfers.exe"); }
+                catch (IOException) { return false; }
+            }).ToArray();
+        }
+
         // GallaLor starts TSTransfers; a test ends it again.
         public static void EndTransfers()
         {
-            foreach (Process p in Process.GetProcessesByName("TSTransfers"))
+            foreach (Process p in Transfers())
             {
-                try { p.Kill(); } catch (InvalidOperationException) { }
+                try { p.Kill(); p.WaitForExit(5000); } catch (InvalidOperationException) { }
                 p.Dispose();
             }
         }
