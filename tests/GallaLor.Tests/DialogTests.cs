@@ -6,11 +6,6 @@ namespace Gallalor.Tests
 {
     public class DialogTests
     {
-        private static T Find<T>(Form form, string name) where T : Control
-        {
-            return (T)form.Controls.Find(name, true)[0];
-        }
-
         [Fact]
         public void SettingsOkSavesTheChangesAndCancelKeepsTheOldValues()
         {
@@ -23,10 +18,10 @@ namespace Gallalor.Tests
                 using (Settings form = new Settings())
                 {
                     form.Show();
-                    Find<Button>(form, "btnColorRX").BackColor = Color.FromArgb(12, 34, 56);
-                    Find<NumericUpDown>(form, "numTrans").Value = 55;
-                    Find<TextBox>(form, "txtFromEmail").Text = "monitor@dialog.example";
-                    Find<Button>(form, "btnOK").PerformClick();
+                    Ui.Find<Button>(form, "btnColorRX").BackColor = Color.FromArgb(12, 34, 56);
+                    Ui.Find<NumericUpDown>(form, "numTrans").Value = 55;
+                    Ui.Find<TextBox>(form, "txtFromEmail").Text = "monitor@dialog.example";
+                    Ui.Find<Button>(form, "btnOK").PerformClick();
                     Assert.Equal(DialogResult.OK, form.DialogResult);
                 }
                 Properties.Settings fresh = new Properties.Settings();
@@ -37,10 +32,10 @@ namespace Gallalor.Tests
                 using (Settings form = new Settings())
                 {
                     form.Show();
-                    Assert.Equal("monitor@dialog.example", Find<TextBox>(form, "txtFromEmail").Text);
-                    Find<TextBox>(form, "txtFromEmail").Text = "other@dialog.example";
-                    Find<NumericUpDown>(form, "numTrans").Value = 80;
-                    Find<Button>(form, "btnCancel").PerformClick();
+                    Assert.Equal("monitor@dialog.example", Ui.Find<TextBox>(form, "txtFromEmail").Text);
+                    Ui.Find<TextBox>(form, "txtFromEmail").Text = "other@dialog.example";
+                    Ui.Find<NumericUpDown>(form, "numTrans").Value = 80;
+                    Ui.Find<Button>(form, "btnCancel").PerformClick();
                     Assert.Equal(DialogResult.Cancel, form.DialogResult);
                 }
                 Assert.Equal("monitor@dialog.example", settings.FROMEMAIL);
@@ -61,8 +56,8 @@ namespace Gallalor.Tests
             using (SWLogTitle form = new SWLogTitle())
             {
                 form.Show();
-                TextBox title = Find<TextBox>(form, "txtTitle");
-                Button ok = Find<Button>(form, "btnOK");
+                TextBox title = Ui.Find<TextBox>(form, "txtTitle");
+                Button ok = Ui.Find<Button>(form, "btnOK");
                 ok.PerformClick();
                 Assert.Equal(DialogResult.None, form.DialogResult);
                 title.Text = "   ";

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Net.NetworkInformation;
 using System.Net.Sockets;
 using System.Windows.Forms;
 using Xunit;
@@ -14,21 +13,11 @@ namespace Gallalor.Tests
 {
     public class ToolWindowTests
     {
-        private static T Find<T>(Form form, string name) where T : Control
-        {
-            return (T)form.Controls.Find(name, true).Single();
-        }
-
         private static string[] Rows(ListView list)
         {
             return list.Items.Cast<ListViewItem>()
                 .Select(i => string.Join(" | ", i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text)))
                 .ToArray();
-        }
-
-        private static NetworkInterface Loopback()
-        {
-            return NetworkInterface.GetAllNetworkInterfaces().First(n => n.NetworkInterfaceType == NetworkInterfaceType.Loopback);
         }
 
         [Fact]
@@ -38,16 +27,16 @@ namespace Gallalor.Tests
             listener.Start();
             try
             {
-                using (TcpConnections form = new TcpConnections(Loopback()))
+                using (TcpConnections form = new TcpConnections(Ui.Loopback()))
                 using (TcpClient client = new TcpClient())
                 {
                     form.Show();
                     client.Connect(IPAddress.Loopback, ((IPEndPoint)listener.LocalEndpoint).Port);
                     using (TcpClient server = listener.AcceptTcpClient())
                     {
-                        Find<Button>(form, "btnRefresh").PerformClick();
+                        Ui.Find<Button>(form, "btnRefresh").PerformClick();
                         string row = client.Client.LocalEndPoint + " | " + client.Client.RemoteEndPoint + " | Established";
-                        Assert.Contains(row, Rows(Find<ListView>(form, "lvConnections")));
+                        Assert.Contains(row, Rows(Ui.Find<ListView>(form, "lvConnections")));
                     }
                 }
             }
@@ -60,10 +49,10 @@ namespace Gallalor.Tests
         [Fact]
         public void NicInfoShowsTheLoopbackAddress()
         {
-            using (NicInfo form = new NicInfo(Loopback()))
+            using (NicInfo form = new NicInfo(Ui.Loopback()))
             {
                 form.Show();
-                Assert.Contains("IPv4 address | 127.0.0.1 / 255.0.0.0", Rows(Find<ListView>(form, "lvInfo")));
+                Assert.Contains("IPv4 address | 127.0.0.1 / 255.0.0.0", Rows(Ui.Find<ListView>(form, "lvInfo")));
             }
         }
 
@@ -73,11 +62,11 @@ namespace Gallalor.Tests
             using (PingDing form = new PingDing())
             {
                 form.Show();
-                ListBox replies = Find<ListBox>(form, "lbReplies");
-                Button ping = Find<Button>(form, "btnPing");
+                ListBox replies = Ui.Find<ListBox>(form, "lbReplies");
+                Button ping = Ui.Find<Button>(form, "btnPing");
                 ping.PerformClick();
                 Assert.Equal("Enter a host", replies.Items[0]);
-                Find<TextBox>(form, "txtHost").Text = "127.0.0.1";
+                Ui.Find<TextBox>(form, "txtHost").Text = "127.0.0.1";
                 ping.PerformClick();
                 Assert.StartsWith("Reply from 127.0.0.1: time=", (string)replies.Items[1]);
             }
@@ -95,15 +84,15 @@ namespace Gallalor.Tests
                 using (Alerts form = new Alerts(nic))
                 {
                     form.Show();
-                    Find<NumericUpDown>(form, "nudSpan").Value = 2;
-                    Find<Button>(form, "btnAdd").PerformClick();
-                    Assert.Equal("Enter a size above zero", Find<Label>(form, "lblStatus").Text);
-                    Find<NumericUpDown>(form, "nudSize").Value = 5;
-                    Find<ComboBox>(form, "cbUnit").SelectedItem = "MB";
-                    Find<ComboBox>(form, "cbSpanUnit").SelectedItem = "hours";
-                    Find<ComboBox>(form, "cbType").SelectedItem = "Uploaded";
-                    Find<CheckBox>(form, "chkSound").Checked = true;
-                    Find<Button>(form, "btnAdd").PerformClick();
+                    Ui.Find<NumericUpDown>(form, "nudSpan").Value = 2;
+                    Ui.Find<Button>(form, "btnAdd").PerformClick();
+                    Assert.Equal("Enter a size above zero", Ui.Find<Label>(form, "lblStatus").Text);
+                    Ui.Find<NumericUpDown>(form, "nudSize").Value = 5;
+                    Ui.Find<ComboBox>(form, "cbUnit").SelectedItem = "MB";
+                    Ui.Find<ComboBox>(form, "cbSpanUnit").SelectedItem = "hours";
+                    Ui.Find<ComboBox>(form, "cbType").SelectedItem = "Uploaded";
+                    Ui.Find<CheckBox>(form, "chkSound").Checked = true;
+                    Ui.Find<Button>(form, "btnAdd").PerformClick();
                 }
 
                 Alert saved = AlertList.Get(path).Single(a => a.NicName == nic);
@@ -115,15 +104,15 @@ namespace Gallalor.Tests
                 using (Alerts other = new Alerts(nic + "-other"))
                 {
                     other.Show();
-                    Assert.Empty(Find<ListView>(other, "lvAlerts").Items);
+                    Assert.Empty(Ui.Find<ListView>(other, "lvAlerts").Items);
                 }
                 using (Alerts again = new Alerts(nic))
                 {
                     again.Show();
-                    ListView list = Find<ListView>(again, "lvAlerts");
+                    ListView list = Ui.Find<ListView>(again, "lvAlerts");
                     Assert.Equal("5 MB | 2 hours | Uploaded |  | Yes | ", Assert.Single(Rows(list)));
                     list.Items[0].Selected = true;
-                    Find<Button>(again, "btnRemove").PerformClick();
+                    Ui.Find<Button>(again, "btnRemove").PerformClick();
                     Assert.Empty(list.Items);
                 }
                 Assert.DoesNotContain(AlertList.Get(path), a => a.NicName == nic);

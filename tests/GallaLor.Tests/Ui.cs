@@ -18,6 +18,11 @@ namespace Gallalor.Tests
             return (T)target.GetType().GetField(field, Members).GetValue(target);
         }
 
+        public static T Find<T>(Form form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true).Single();
+        }
+
         public static object Call(object target, string method, params object[] args)
         {
             return target.GetType().GetMethod(method, Members).Invoke(target, args);
