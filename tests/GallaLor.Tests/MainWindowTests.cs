@@ -14,9 +14,11 @@ namespace Gallalor.Tests
     public class MainWindowTests : IDisposable
     {
         private readonly NetworkInterface lo = Ui.Loopback();
+        private readonly KeptFiles kept;
 
         public MainWindowTests()
         {
+            kept = new KeptFiles("block.txt", "bws.bin", "alerts.bin", "alerts.binold", lo.Name + ".swlog", "BandwidthMonitor.mdb");
             // Past the first start: the help page has been shown.
             File.WriteAllText(Path.Combine(Application.StartupPath, "block.txt"), "");
         }
@@ -27,6 +29,7 @@ namespace Gallalor.Tests
             // Mono's tray icons close their windows when finalized: let that happen while the display is there.
             GC.Collect();
             GC.WaitForPendingFinalizers();
+            kept.Dispose();
         }
 
         private Form1 StartOnLoopback()
@@ -129,9 +132,7 @@ namespace Gallalor.Tests
             }
             finally
             {
-                File.Delete(alerts);
                 Exit(form);
-                TransfersTests.Execute("DROP TABLE [" + table + "]");
             }
         }
 
@@ -169,7 +170,6 @@ namespace Gallalor.Tests
                 Assert.True(Ui.Pump(() => days.Controls.Count > 0 && ((ListView)days.Controls[0]).Items.Cast<ListViewItem>().Any(i => i.Text.StartsWith(hour)), 20));
                 Assert.Equal(expected, Row((ListView)days.Controls[0], ((ListView)days.Controls[0]).Items.Cast<ListViewItem>().First(i => i.Text.StartsWith(hour)).Text));
             }
-            TransfersTests.Execute("DROP TABLE [" + table + "]");
         }
 
         private static string[] Row(ListView list, string first)

@@ -44,25 +44,28 @@ namespace Gallalor.Tests
         {
             string a = "swtest-a-" + Guid.NewGuid().ToString("N");
             string b = "swtest-b-" + Guid.NewGuid().ToString("N");
-            Assert.Empty(StopwatchLog.GetLog(a));
+            using (new KeptFiles(a + ".swlog", b + ".swlog"))
+            {
+                Assert.Empty(StopwatchLog.GetLog(a));
 
-            StopwatchLog la = StopwatchLog.GetLog(a);
-            la.Add(new SWLogItem { Title = "first", Download = "1 KB" });
-            la.Add(new SWLogItem { Title = "second" });
-            la.SaveLog(a);
-            StopwatchLog lb = StopwatchLog.GetLog(b);
-            lb.Add(new SWLogItem { Title = "other" });
-            lb.SaveLog(b);
+                StopwatchLog la = StopwatchLog.GetLog(a);
+                la.Add(new SWLogItem { Title = "first", Download = "1 KB" });
+                la.Add(new SWLogItem { Title = "second" });
+                la.SaveLog(a);
+                StopwatchLog lb = StopwatchLog.GetLog(b);
+                lb.Add(new SWLogItem { Title = "other" });
+                lb.SaveLog(b);
 
-            StopwatchLog back = StopwatchLog.GetLog(a);
-            Assert.Equal(new[] { "first", "second" }, back.ConvertAll(i => i.Title).ToArray());
-            Assert.Equal("1 KB", back[0].Download);
-            Assert.Single(StopwatchLog.GetLog(b));
+                StopwatchLog back = StopwatchLog.GetLog(a);
+                Assert.Equal(new[] { "first", "second" }, back.ConvertAll(i => i.Title).ToArray());
+                Assert.Equal("1 KB", back[0].Download);
+                Assert.Single(StopwatchLog.GetLog(b));
 
-            back.RemoveAt(0);
-            back.SaveLog(a);
-            Assert.Equal("second", Assert.Single(StopwatchLog.GetLog(a)).Title);
-            Assert.True(File.Exists(Path.Combine(Application.StartupPath, a + ".swlog")));
+                back.RemoveAt(0);
+                back.SaveLog(a);
+                Assert.Equal("second", Assert.Single(StopwatchLog.GetLog(a)).Title);
+                Assert.True(File.Exists(Path.Combine(Application.StartupPath, a + ".swlog")));
+            }
         }
 
         [Fact]

@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
@@ -76,10 +75,8 @@ namespace Gallalor.Tests
         public void AlertsAddsListsAndRemovesAnInterfacesAlertInAlertsBin()
         {
             string path = Application.StartupPath + "\\alerts.bin";
-            string[] files = { path, path + "old" };
-            byte[][] before = files.Select(f => File.Exists(f) ? File.ReadAllBytes(f) : null).ToArray();
             string nic = "alerttest-" + Guid.NewGuid().ToString("N");
-            try
+            using (new KeptFiles("alerts.bin", "alerts.binold"))
             {
                 using (Alerts form = new Alerts(nic))
                 {
@@ -116,20 +113,6 @@ namespace Gallalor.Tests
                     Assert.Empty(list.Items);
                 }
                 Assert.DoesNotContain(AlertList.Get(path), a => a.NicName == nic);
-            }
-            finally
-            {
-                for (int i = 0; i < files.Length; i++)
-                {
-                    if (before[i] != null)
-                    {
-                        File.WriteAllBytes(files[i], before[i]);
-                    }
-                    else
-                    {
-                        File.Delete(files[i]);
-                    }
-                }
             }
         }
     }

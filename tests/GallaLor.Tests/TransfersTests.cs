@@ -9,8 +9,15 @@ using Xunit;
 
 namespace Gallalor.Tests
 {
-    public class TransfersTests
+    public class TransfersTests : IDisposable
     {
+        private readonly KeptFiles kept = new KeptFiles("BandwidthMonitor.mdb");
+
+        public void Dispose()
+        {
+            kept.Dispose();
+        }
+
         // Reads the database the way GallaLor's callers do: through the Jet connection that TSTransfers uses.
         internal static object Scalar(string sql)
         {

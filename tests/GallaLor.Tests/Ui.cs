@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -64,6 +65,28 @@ namespace Gallalor.Tests
             {
                 try { p.Kill(); p.WaitForExit(5000); } catch (InvalidOperationException) { }
                 p.Dispose();
+            }
+        }
+    }
+
+    // Notes files of the programs' folder as a test finds them; Dispose puts them back and removes those that were not there.
+    internal sealed class KeptFiles : IDisposable
+    {
+        private readonly Dictionary<string, byte[]> before;
+
+        public KeptFiles(params string[] names)
+        {
+            before = names.Select(n => Path.Combine(Application.StartupPath, n)).ToDictionary(p => p, p => File.Exists(p) ? File.ReadAllBytes(p) : null);
+        }
+
+        public void Dispose()
+        {
+            foreach (KeyValuePair<string, byte[]> file in before)
+            {
+                if (file.Value == null)
+                    File.Delete(file.Key);
+                else
+                    File.WriteAllBytes(file.Key, file.Value);
             }
         }
     }
