@@ -141,6 +141,11 @@ namespace Gallalor
         }
         private void NetworkChange_NetworkAvailabilityChanged(object sender, NetworkAvailabilityEventArgs e)
         {
+            if (InvokeRequired)
+            {
+                BeginInvoke(new NetworkAvailabilityChangedEventHandler(NetworkChange_NetworkAvailabilityChanged), sender, e);
+                return;
+            }
             if (e.IsAvailable == false)
             {
                 tIcon.Enabled = false;
@@ -210,7 +215,7 @@ namespace Gallalor
             {
                 if (nic != null)
                 {
-                    StartNic(nic.Name);
+                    StartNic(nic.Description);
                     tIcon.Enabled = true;
                 }
             }
@@ -957,46 +962,46 @@ namespace Gallalor
                 {
                     if (GlobalBandwidth.ConvertTo(maxrx, GlobalBandwidth.BitMeasure.Tbps) > 1)
                     {
-                        globalBandwidth1.TopBits = maxrx.ToString() + " TB/s";
+                        globalBandwidth1.TopBits = GlobalBandwidth.ConvertTo(maxrx, GlobalBandwidth.BitMeasure.Tbps).ToString() + " TB/s";
                     }
                     else if (GlobalBandwidth.ConvertTo(maxrx, GlobalBandwidth.BitMeasure.Gbps) > 1)
                     {
-                        globalBandwidth1.TopBits = maxrx.ToString() + " GB/s";
+                        globalBandwidth1.TopBits = GlobalBandwidth.ConvertTo(maxrx, GlobalBandwidth.BitMeasure.Gbps).ToString() + " GB/s";
                     }
                     else if (GlobalBandwidth.ConvertTo(maxrx, GlobalBandwidth.BitMeasure.Mbps) > 1)
                     {
-                        globalBandwidth1.TopBits = maxrx.ToString() + " MB/s";
+                        globalBandwidth1.TopBits = GlobalBandwidth.ConvertTo(maxrx, GlobalBandwidth.BitMeasure.Mbps).ToString() + " MB/s";
                     }
                     else if (GlobalBandwidth.ConvertTo(maxrx, GlobalBandwidth.BitMeasure.Kbps) > 1)
                     {
-                        globalBandwidth1.TopBits = maxrx.ToString() + " KB/s";
+                        globalBandwidth1.TopBits = GlobalBandwidth.ConvertTo(maxrx, GlobalBandwidth.BitMeasure.Kbps).ToString() + " KB/s";
                     }
                     else if (GlobalBandwidth.ConvertTo(maxrx, GlobalBandwidth.BitMeasure.Bps) > 1)
                     {
-                        globalBandwidth1.TopBits = maxrx.ToString() + " B/s";
+                        globalBandwidth1.TopBits = GlobalBandwidth.ConvertTo(maxrx, GlobalBandwidth.BitMeasure.Bps).ToString() + " B/s";
                     }
                 }
                 else
                 {
                     if (GlobalBandwidth.ConvertTo(maxtx, GlobalBandwidth.BitMeasure.Tbps) > 1)
                     {
-                        globalBandwidth1.TopBits = maxtx.ToString() + " TB/s";
+                        globalBandwidth1.TopBits = GlobalBandwidth.ConvertTo(maxtx, GlobalBandwidth.BitMeasure.Tbps).ToString() + " TB/s";
                     }
                     else if (GlobalBandwidth.ConvertTo(maxtx, GlobalBandwidth.BitMeasure.Gbps) > 1)
                     {
-                        globalBandwidth1.TopBits = maxtx.ToString() + " GB/s";
+                        globalBandwidth1.TopBits = GlobalBandwidth.ConvertTo(maxtx, GlobalBandwidth.BitMeasure.Gbps).ToString() + " GB/s";
                     }
                     else if (GlobalBandwidth.ConvertTo(maxtx, GlobalBandwidth.BitMeasure.Mbps) > 1)
                     {
-                        globalBandwidth1.TopBits = maxtx.ToString() + " MB/s";
+                        globalBandwidth1.TopBits = GlobalBandwidth.ConvertTo(maxtx, GlobalBandwidth.BitMeasure.Mbps).ToString() + " MB/s";
                     }
                     else if (GlobalBandwidth.ConvertTo(maxtx, GlobalBandwidth.BitMeasure.Kbps) > 1)
                     {
-                        globalBandwidth1.TopBits = maxtx.ToString() + " KB/s";
+                        globalBandwidth1.TopBits = GlobalBandwidth.ConvertTo(maxtx, GlobalBandwidth.BitMeasure.Kbps).ToString() + " KB/s";
                     }
                     else if (GlobalBandwidth.ConvertTo(maxtx, GlobalBandwidth.BitMeasure.Bps) > 1)
                     {
-                        globalBandwidth1.TopBits = maxtx.ToString() + " B/s";
+                        globalBandwidth1.TopBits = GlobalBandwidth.ConvertTo(maxtx, GlobalBandwidth.BitMeasure.Bps).ToString() + " B/s";
                     }
                 }
 
@@ -1037,6 +1042,7 @@ namespace Gallalor
                         netstat.Close();
                         sr.Dispose();
                         netstat.Dispose();
+                        netstatId = -1;
                         this.Invoke(new d_cleartabs(ClearTabs));
                         string _sb = sb.ToString();
                         sb = null;
@@ -1200,6 +1206,7 @@ namespace Gallalor
             }
             catch (Exception)
             {
+                isappicready = true;
             }
 
         }
@@ -1652,6 +1659,11 @@ namespace Gallalor
 
         private void alertsToolStripMenuItem1_Click(object sender, EventArgs e)
         {
+            if (nic == null)
+            {
+                MessageBox.Show("Please Select a Network Interface to Monitor.", "Please Select a Network Interface to Monitor.", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return;
+            }
             Alerts al = new Alerts(nic.Name);
             al.TopMost = true;
             al.Show();
@@ -1659,6 +1671,11 @@ namespace Gallalor
 
         private void stopWatchToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (nic == null)
+            {
+                MessageBox.Show("Please Select a Network Interface to Monitor.", "Please Select a Network Interface to Monitor.", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return;
+            }
             Stopwatch sw = new Stopwatch(nic);
             sw.TopMost = true;
             sw.Show();

@@ -91,15 +91,32 @@ namespace Gallalor.Tests
             Exit(again);
         }
 
-        [Fact]
-        public void TheAppsBarShowsAProcessThatHoldsALoopbackConnection()
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void TheAppsBarShowsAProcessThatHoldsALoopbackConnection(bool netstatMissingAtFirst)
         {
             TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
             using (TcpClient client = new TcpClient())
             {
                 client.Connect(IPAddress.Loopback, ((IPEndPoint)listener.LocalEndpoint).Port);
-                Form1 form = StartOnLoopback();
+                string netstat = Path.Combine(Application.StartupPath, "netstat.exe");
+                if (netstatMissingAtFirst)
+                    File.Move(netstat, netstat + ".away");
+                Form1 form;
+                try
+                {
+                    form = StartOnLoopback();
+                    // Let the first listings fail while netstat is away.
+                    if (netstatMissingAtFirst)
+                        Ui.Pump(() => false, 3);
+                }
+                finally
+                {
+                    if (netstatMissingAtFirst)
+                        File.Move(netstat + ".away", netstat);
+                }
                 ToolStrip apps = Ui.Get<ToolStrip>(form, "tsApps");
                 string pid = Process.GetCurrentProcess().Id.ToString();
                 Assert.True(Ui.Pump(() => apps.Items.ContainsKey(pid), 20), "no button for " + pid);
@@ -107,6 +124,36 @@ namespace Gallalor.Tests
                 Exit(form);
             }
             listener.Stop();
+        }
+
+        [Fact]
+        public void TheTrayAlertsAndStopwatchAskForAnInterfaceUntilOneIsPicked()
+        {
+            File.Delete(Path.Combine(Application.StartupPath, "bws.bin"));
+            int asked = 0;
+            // The question is modal: close it once it shows.
+            EventHandler answer = (sender, e) =>
+            {
+                Form question = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "Please Select a Network Interface to Monitor.");
+                if (question == null)
+                    return;
+                asked++;
+                question.Close();
+            };
+            Form1 form = new Form1();
+            try
+            {
+                form.Show();
+                Application.Idle += answer;
+                Ui.Get<ToolStripMenuItem>(form, "alertsToolStripMenuItem1").PerformClick();
+                Ui.Get<ToolStripMenuItem>(form, "stopWatchToolStripMenuItem").PerformClick();
+            }
+            finally
+            {
+                Application.Idle -= answer;
+                Exit(form);
+            }
+            Assert.Equal(2, asked);
         }
 
         [Fact]
