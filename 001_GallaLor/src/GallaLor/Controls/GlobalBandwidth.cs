@@ -882,6 +882,7 @@ namespace Gallalor
                     gp.AddLine(new Point(this.Width, this.Height), orgpoint);
                     gp.CloseFigure();
                     e.Graphics.FillPath(txsb, gp);
+                    gp.Reset();
 
                     gp.StartFigure();
                     gp.AddLine(orgpoint, orgpoint);
