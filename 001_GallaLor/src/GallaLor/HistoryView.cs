@@ -15,6 +15,7 @@ namespace Gallalor
     public partial class HistoryView : Form
     {
         private DateTime dtlast;
+        private readonly object hoursLock = new object();
 
         public HistoryView()
         {
@@ -129,7 +130,7 @@ namespace Gallalor
             d_Abletabera abletera = new d_Abletabera(AbleTabEra);
             this.Invoke(abletera, new object[] { false });
           
-            lock (this)
+            lock (hoursLock)
             {
                 OleDbConnection conn = new OleDbConnection("Jet OLEDB:Global Partial Bulk Ops=2;Jet OLEDB:Registry Path=;Jet OLEDB:Database Locking Mode=1;Jet OLEDB:Database Password=;Data Source=" + Application.StartupPath + @"\BandwidthMonitor.mdb;Password=;Jet OLEDB:Engine Type=5;Jet OLEDB:Global Bulk Transactions=1;Provider='Microsoft.Jet.OLEDB.4.0';Jet OLEDB:System database=;Jet OLEDB:SFP=False;Extended Properties=;Mode=Share Deny None;Jet OLEDB:New Database Password=;Jet OLEDB:Create System Database=False;Jet OLEDB:Don't Copy Locale on Compact=False;Jet OLEDB:Compact Without Replica Repair=False;User ID=Admin;Jet OLEDB:Encrypt Database=False");
 
