@@ -98,6 +98,8 @@ namespace TSTransfers
                 OleDbCommand com; 
 
                 oconn.Open();
+                try
+                {
 
                 int week = CultureInfo.CurrentUICulture.Calendar.GetWeekOfYear(DateTime.Now, CalendarWeekRule.FirstDay, DayOfWeek.Sunday); 
                 
@@ -184,7 +186,11 @@ namespace TSTransfers
                     }
                 }
 
-                oconn.Close(); 
+                }
+                finally
+                {
+                    oconn.Close(); 
+                }
             }
         }
         
