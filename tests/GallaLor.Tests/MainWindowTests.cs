@@ -101,22 +101,24 @@ namespace Gallalor.Tests
             using (TcpClient client = new TcpClient())
             {
                 client.Connect(IPAddress.Loopback, ((IPEndPoint)listener.LocalEndpoint).Port);
-                string netstat = Path.Combine(Application.StartupPath, "netstat.exe");
-                if (netstatMissingAtFirst)
-                    File.Move(netstat, netstat + ".away");
                 Form1 form;
-                try
+                if (netstatMissingAtFirst)
                 {
-                    form = StartOnLoopback();
-                    // Let the first listings fail while netstat is away.
-                    if (netstatMissingAtFirst)
+                    string netstat = Path.Combine(Application.StartupPath, "netstat.exe");
+                    File.Move(netstat, netstat + ".away");
+                    try
+                    {
+                        form = StartOnLoopback();
+                        // Let the first listings fail while netstat is away.
                         Ui.Pump(() => false, 3);
-                }
-                finally
-                {
-                    if (netstatMissingAtFirst)
+                    }
+                    finally
+                    {
                         File.Move(netstat + ".away", netstat);
+                    }
                 }
+                else
+                    form = StartOnLoopback();
                 ToolStrip apps = Ui.Get<ToolStrip>(form, "tsApps");
                 string pid = Process.GetCurrentProcess().Id.ToString();
                 Assert.True(Ui.Pump(() => apps.Items.ContainsKey(pid), 20), "no button for " + pid);
