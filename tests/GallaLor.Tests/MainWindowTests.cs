@@ -19,8 +19,9 @@ namespace Gallalor.Tests
         public MainWindowTests()
         {
             kept = new KeptFiles("block.txt", "bws.bin", "alerts.bin", "alerts.binold", lo.Name + ".swlog", "BandwidthMonitor.mdb");
-            // Past the first start: the help page has been shown.
+            // Past the first start: the help page has been shown and the window placed.
             File.WriteAllText(Path.Combine(Application.StartupPath, "block.txt"), "");
+            Properties.Settings.Default["FSTT"] = false;
         }
 
         public void Dispose()
